@@ -1,0 +1,12 @@
+namespace MernisServis.UavtIssuerServis
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://docs.oasis-open.org/ws-sx/ws-trust/200512")]
+    public class RequestSecurityTokenType
+    {
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any { get; set; }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="anyURI")]
+        public string Context { get; set; }
+    }
+}
