@@ -11,9 +11,8 @@ namespace MernisServis.Tests
     /// <summary>Runs start.sh (stand-ins, FastCGI server, nginx) until NviServices.svc and the stand-ins answer, and stops it at the end.</summary>
     public class Sunucu : IDisposable
     {
-        private readonly Process _baslat;
-
         private const string Adres = "http://127.0.0.1:8090/NviServices.svc";
+        private readonly Process _baslat;
         private readonly ChannelFactory<INviServices> _fabrika = new ChannelFactory<INviServices>(new BasicHttpBinding(), Adres);
 
         public INviServices Servis => _fabrika.CreateChannel();
