@@ -58,6 +58,7 @@ namespace MernisServis
                         break;
                 }
             }
+            xmlReader.Close();
         }
     }
 }

@@ -3,6 +3,7 @@ using MernisServis.KimlikNoSorgulaAdresServis;
 using MernisServis.NkoSorgulaTCKimlikNoServis;
 using System;
 using System.Collections.Generic;
+using System.ServiceModel;
 using MernisServis.KisiSorgulaKisiBilgiServis;
 using KimlikNoSorgulaAdresServis = MernisServis.KimlikNoSorgulaAdresServis;
 using NkoSorgulaTCKimlikNoServis = MernisServis.NkoSorgulaTCKimlikNoServis;
@@ -39,14 +40,12 @@ namespace MernisServis
             TCKisiBilgisi nviKimlikBilgisi = new TCKisiBilgisi();
 
             // Numbers starting with "9" are routed to the foreign-resident record; all others go
-            // to the citizen record. A null tcno gives an empty string here, and Substring then
-            // throws.
-            if (tcno.ToString().Substring(0, 1) != "9")
+            // to the citizen record, a null tcno too.
+            if (!tcno.ToString().StartsWith("9"))
             {
                 NufusBaglantiKisiBilgisi(tcno, DogumGunParam, DogumAyParam, DogumYilParam);
-                // Assumes at least one result and a citizen record in it; an empty result or a
-                // null citizen record throws here.
-                nviKimlikBilgisi = _kisiBilgisiSonucu.SorguSonucu[0].TCVatandasiKisiKutukleri.KisiBilgisi;
+                // Assumes at least one result; a missing citizen record faults with the service's error.
+                nviKimlikBilgisi = _kisiBilgisiSonucu.SorguSonucu[0].TCVatandasiKisiKutukleri?.KisiBilgisi ?? throw Hata();
             }
             else
             {
@@ -94,7 +93,7 @@ namespace MernisServis
             NufusBaglantiKisiBilgisi(tcno, DogumGunParam, DogumAyParam, DogumYilParam);
             // Uses the same combined-record query as KimlikBilgisi and returns only its ID card
             // part, without the "9" foreign-resident routing.
-            return _kisiBilgisiSonucu.SorguSonucu[0].TCVatandasiKisiKutukleri.NufusCuzdaniBilgisi;
+            return _kisiBilgisiSonucu.SorguSonucu[0].TCVatandasiKisiKutukleri?.NufusCuzdaniBilgisi ?? throw Hata();
         }
 
         /// <summary>
@@ -126,12 +125,11 @@ namespace MernisServis
             kisiListeleSorguKriteri.Cinsiyet = CstCinsiyet.Kadin;
             kisiListeleSorguKriteri.Ilce = 2085;
             kisiListeleSorguKriteri.SayfaAnahtari = 10;
-            return client.Sayfala(kisiListeleSorguKriteri);
+            var sonuc = client.Sayfala(kisiListeleSorguKriteri);
+            client.Close();
+            return sonuc;
         }
 
-        /// <summary>
-        /// Each call opens a new client that is never closed or disposed.
-        /// </summary>
         private void NufusBaglantiKisiBilgisi(long? tcno, int DogumGunParam, int DogumAyParam, int DogumYilParam)
         {
             BilesikKutukSorgulaKimlikNoServisClient client = new BilesikKutukSorgulaKimlikNoServisClient();
@@ -152,6 +150,7 @@ namespace MernisServis
                 }
             };
             _kisiBilgisiSonucu = client.Sorgula(_kimlikNoSorguKriteri);
+            client.Close();
         }
 
         private void NufusBaglantiAdresBilgisi(long? tcno, int DogumGunParam, int DogumAyParam, int DogumYilParam)
@@ -173,6 +172,7 @@ namespace MernisServis
                 }
             };
             _adresBilgileriSonucu = client.Sorgula(_adresSorguKriteri);
+            client.Close();
         }
 
         private void KisiBilgisiIleKisiSorgula(List<KisiSorgulaKisiBilgiServis.KisiSorgulaKisiBilgiSorguKriteri> kisiSorgulaKisiBilgiSorguKriteriList)
@@ -184,6 +184,7 @@ namespace MernisServis
                 client.ClientCredentials.UserName.Password = NviCredentials.Password;
             }
             _kisiBilgilerindenKisiBilgisiSonucu = client.ListeleCoklu(kisiSorgulaKisiBilgiSorguKriteriList);
+            client.Close();
         }
 
         private void NufusBaglantiAileBilgisi(long? tcno, int DogumGunParam, int DogumAyParam, int DogumYilParam)
@@ -211,6 +212,7 @@ namespace MernisServis
                 
             };
             _aileSonucu = client.Sorgula(_aileSorguKriteri);
+            client.Close();
         }
        /// <summary>
        /// Public, so callers can reach it without going through the "9" check in KimlikBilgisi.
@@ -232,9 +234,14 @@ namespace MernisServis
                 }
             };
             _kisiBilgisiSonucu = client.Sorgula(_kimlikNoSorguKriteri);
-            // Throws if the first result has no foreign-resident record, for example when a
-            // citizen number is passed.
-            return _kisiBilgisiSonucu.SorguSonucu[0].YabanciKisiKutukleri.KisiBilgisi;
+            client.Close();
+            // A missing foreign-resident record faults, with the service's error if it gives one.
+            return _kisiBilgisiSonucu.SorguSonucu[0].YabanciKisiKutukleri?.KisiBilgisi ?? throw Hata();
+        }
+
+        private FaultException Hata()
+        {
+            return new FaultException(_kisiBilgisiSonucu.SorguSonucu[0].HataBilgisi.Aciklama);
         }
     }
 }
