@@ -5,10 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using MernisServis.KisiSorgulaKisiBilgiServis;
-using KimlikNoSorgulaAdresServis = MernisServis.KimlikNoSorgulaAdresServis;
-using NkoSorgulaTCKimlikNoServis = MernisServis.NkoSorgulaTCKimlikNoServis;
-using KisiSorgulaKisiBilgiServis = MernisServis.KisiSorgulaKisiBilgiServis;
-using BilesikKutukSorgulaKimlikNoServis = MernisServis.BilesikKutukSorgulaKimlikNoServis;
 using MernisServis.KisiListeleServis;
 
 
@@ -49,8 +45,7 @@ namespace MernisServis
             }
             else
             {
-                YabanciKisiBilgisi nviKimlikBilgisiYabanci = new YabanciKisiBilgisi();
-                nviKimlikBilgisiYabanci = YabanciKisiBilgisi(tcno, DogumGunParam, DogumAyParam, DogumYilParam);
+                YabanciKisiBilgisi nviKimlikBilgisiYabanci = YabanciKisiBilgisi(tcno, DogumGunParam, DogumAyParam, DogumYilParam);
                 // A missing foreign identity number is returned as 0 rather than null.
                 nviKimlikBilgisi.TCKimlikNo = nviKimlikBilgisiYabanci.KimlikNo.HasValue ? nviKimlikBilgisiYabanci.KimlikNo : 0;
                 TCKisiDurumBilgisi nviKimlikBilgisiYabanciDurum = new TCKisiDurumBilgisi();
