@@ -1,8 +1,6 @@
-using System;
 using System.IO;
 using System.Web.Hosting;
 using System.Xml;
-using System.Xml.Serialization;
 
 namespace MernisServis
 {
@@ -51,10 +49,10 @@ namespace MernisServis
                 switch(xmlReader.Name)
                 {
                     case "UserName":
-                        _userName = Convert.ToString(xmlReader.ReadString());
+                        _userName = xmlReader.ReadString();
                         break;
                     case "Password":
-                        _password = Convert.ToString(xmlReader.ReadString());
+                        _password = xmlReader.ReadString();
                         break;
                 }
             }
