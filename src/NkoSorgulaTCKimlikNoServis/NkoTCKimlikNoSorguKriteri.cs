@@ -1,5 +1,3 @@
-using MernisServis.NkoSorgulaTCKimlikNoServis;
-
 namespace MernisServis.NkoSorgulaTCKimlikNoServis
 {
     [System.SerializableAttribute()]

@@ -1,5 +1,3 @@
-using MernisServis.UavtIssuerServis;
-
 namespace MernisServis.UavtIssuerServis
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
