@@ -230,7 +230,7 @@ namespace MernisServis
             };
             _kisiBilgisiSonucu = client.Sorgula(_kimlikNoSorguKriteri);
             client.Close();
-            // A missing foreign-resident record faults, with the service's error if it gives one.
+            // A missing foreign-resident record faults with the service's error.
             return _kisiBilgisiSonucu.SorguSonucu[0].YabanciKisiKutukleri?.KisiBilgisi ?? throw Hata();
         }
 
